@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace Bit.App.Pages
+{
+    public class BaseContentPage : ContentPage
+    {
+    }
+}
