@@ -1,4 +1,5 @@
 using System.Windows.Input;
+using Bit.App.Utilities;
 using Xamarin.Forms;
 
 namespace Bit.App.Controls
@@ -29,7 +30,7 @@ namespace Bit.App.Controls
                     new ColumnDefinition { Width = GridLength.Star },
                     new ColumnDefinition { Width = GridLength.Auto }
                 },
-                Children = { title, { new IconLabel { Text = "\uf08e" }, 1, 0 } }
+                Children = { title, { new IconLabel { Text = Icons.ExternalLink }, 1, 0 } }
             };
         }
 

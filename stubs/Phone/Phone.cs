@@ -1,11 +1,13 @@
 // Stand-in for the phone that loads the app: starts it headless, prints the current page as
-// text and acts on typed lines (tap, hold, type, pick, back) as a finger would.
+// text and acts on typed lines (tap, hold, type, pick, back) as a finger would, the toolkit's
+// TouchEffect commands included.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
 using Bit.Core.Abstractions;
 using Bit.Core.Utilities;
+using Xamarin.CommunityToolkit.Effects;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 
@@ -145,6 +147,12 @@ namespace Phone
                 if (!longPress && tap != null)
                 {
                     tap.SendTapped((View)e);
+                    return;
+                }
+                var touch = longPress ? TouchEffect.GetLongPressCommand(e) : TouchEffect.GetCommand(e);
+                if (touch != null)
+                {
+                    touch.Execute(longPress ? TouchEffect.GetLongPressCommandParameter(e) : TouchEffect.GetCommandParameter(e));
                     return;
                 }
             }

@@ -1,0 +1,13 @@
+namespace Bit.App.Utilities
+{
+    /// <summary>
+    /// Glyphs of the app's icon font (IconLabel.IconFontFamily).
+    /// </summary>
+    public static class Icons
+    {
+        public const string CheckCircle = "\ue92b";
+        public const string Lock = "\ue90d";
+        public const string Unlock = "\ue91f";
+        public const string ExternalLink = "\ue908";
+    }
+}
