@@ -1,7 +1,10 @@
 // An example of the app's list controls as a page of the app would host them, run on the phone
-// stand-in: type lines such as "tap bob@example.com" or "hold bob@example.com".
+// stand-in: the account switcher's rows, then a login's custom fields as viewed and as edited.
+// Type lines such as "tap bob@example.com", "hold bob@example.com" or "tap TextCustomFieldCopyValue".
 using System;
 using Bit.App.Controls;
+using Bit.App.Lists.ItemLayouts.CustomFields;
+using Bit.App.Lists.ItemViewModels.CustomFields;
 using Bit.Core.Enums;
 using Bit.Core.Models.View;
 using Xamarin.Forms;
@@ -33,6 +36,17 @@ namespace Example
                 })
             };
             var page = new ContentPage { Title = "Accounts", Content = new StackLayout { Children = { accountList } } };
+            var fields = (StackLayout)page.Content;
+            var optionsCommand = new Command<BaseCustomFieldItemViewModel>(vm => Console.WriteLine($"options: {vm.Field.Name}"));
+            foreach (var isEditing in new[] { false, true })
+            {
+                var text = new FieldView { Name = "Recovery email", Value = "alice.backup@example.com" };
+                var hidden = new FieldView { Name = "PIN", Value = "4821" };
+                var linked = new FieldView { Name = "Account id", LinkedId = LinkedIdType.LoginUsername };
+                fields.Children.Add(new TextCustomFieldItemLayout { BindingContext = new TextCustomFieldItemViewModel(text, isEditing, optionsCommand) });
+                fields.Children.Add(new HiddenCustomFieldItemLayout { BindingContext = new HiddenCustomFieldItemViewModel(hidden, isEditing, optionsCommand, true) });
+                fields.Children.Add(new LinkedCustomFieldItemLayout { BindingContext = new LinkedCustomFieldItemViewModel(linked, isEditing, optionsCommand, CipherType.Login) });
+            }
             phone.Start(new Application { MainPage = page });
             phone.Run(Console.In);
         }

@@ -13,42 +13,27 @@ using Xunit;
 
 namespace Quarivex.Tests
 {
-    public class AboutSettingsPageTests
+    public class AboutSettingsPageTests : PhoneTestBase
     {
-        private readonly StringWriter _out = new StringWriter();
-        private readonly Phone.Phone _phone;
-
-        public AboutSettingsPageTests()
-        {
-            _phone = Phone.Phone.Setup(_out);
-        }
-
-        private string Do(string line)
-        {
-            _out.GetStringBuilder().Clear();
-            _phone.Do(line);
-            return _out.ToString();
-        }
-
         [Fact]
-        public void CrashLogSwitch_ShowsTheSettingAndTogglesSubmission()
+        public async Task CrashLogSwitch_ShowsTheSettingAndTogglesSubmission()
         {
             var logger = ServiceContainer.Resolve<ILogger>();
-            logger.SetEnabled(true);
-            _phone.Start(new App());
-            Assert.Contains("page: About\nlabel: Submit crash logs\nswitch: on\n", _out.ToString());
+            await logger.SetEnabled(true);
+            Phone.Start(new App());
+            Assert.Contains("page: About\nlabel: Submit crash logs\nswitch: on\n", Output.ToString());
 
             var output = Do("tap SubmitCrashLogsSwitch");
 
             Assert.Contains("crash logs: off\n", output);
             Assert.Contains("switch: off\n", output);
-            Assert.False(logger.IsEnabled().Result);
+            Assert.False(await logger.IsEnabled());
         }
 
         [Fact]
         public void Links_EachOpenTheirOwnAddress()
         {
-            _phone.Start(new App());
+            Phone.Start(new App());
             var links = new[] { "Quarivex Help Center", "Privacy Policy", "Web vault", "Learn about organizations", "Rate the app" };
 
             var opened = links.Select(link => Do($"tap {link}").Split('\n').Single(l => l.StartsWith("open: "))).ToList();
@@ -60,8 +45,8 @@ namespace Quarivex.Tests
         [Fact]
         public void CopyIcon_PutsTheAppInfoOnTheClipboardAndSaysSo()
         {
-            _phone.Start(new App());
-            Assert.Contains("label: Version: 1.0.0\n", _out.ToString());
+            Phone.Start(new App());
+            Assert.Contains("label: Version: 1.0.0\n", Output.ToString());
 
             var output = Do("tap \\ue905");
 
@@ -69,16 +54,16 @@ namespace Quarivex.Tests
         }
 
         [Fact]
-        public void FailingLoad_ToastsAnErrorAndPopsThePage()
+        public async Task FailingLoad_ToastsAnErrorAndPopsThePage()
         {
             var app = new App();
-            _phone.Start(app);
+            Phone.Start(app);
             ServiceContainer.Register<ILogger>(new FailingLogger());
-            _out.GetStringBuilder().Clear();
+            Output.GetStringBuilder().Clear();
 
-            app.MainPage.Navigation.PushAsync(new AboutSettingsPage()).Wait();
+            await app.MainPage.Navigation.PushAsync(new AboutSettingsPage());
 
-            Assert.Contains("toast: An error has occurred.\n", _out.ToString());
+            Assert.Contains("toast: An error has occurred.\n", Output.ToString());
             Assert.Single(app.MainPage.Navigation.NavigationStack);
             Assert.Equal("settings unreadable", FailingLogger.Logged);
         }

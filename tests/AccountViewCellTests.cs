@@ -1,4 +1,3 @@
-using System.IO;
 using Bit.App.Controls;
 using Bit.Core.Enums;
 using Bit.Core.Models.View;
@@ -7,17 +6,10 @@ using Xunit;
 
 namespace Quarivex.Tests
 {
-    public class AccountViewCellTests
+    public class AccountViewCellTests : PhoneTestBase
     {
-        private readonly StringWriter _out = new StringWriter();
-        private readonly Phone.Phone _phone;
         private object _selected;
         private object _longPressed;
-
-        public AccountViewCellTests()
-        {
-            _phone = Phone.Phone.Setup(_out);
-        }
 
         private string Show(AccountView account)
         {
@@ -35,8 +27,8 @@ namespace Quarivex.Tests
                     return cell;
                 })
             };
-            _phone.Start(new Application { MainPage = new ContentPage { Content = list } });
-            return _out.ToString();
+            Phone.Start(new Application { MainPage = new ContentPage { Content = list } });
+            return Output.ToString();
         }
 
         [Fact]
@@ -66,8 +58,8 @@ namespace Quarivex.Tests
             var account = new AccountView { IsAccount = true, Email = "bob@example.com", AvatarColor = "#c05621" };
             Show(account);
 
-            _phone.Do("tap bob@example.com");
-            _phone.Do("hold bob@example.com");
+            Phone.Do("tap bob@example.com");
+            Phone.Do("hold bob@example.com");
 
             Assert.Same(account, Assert.IsType<AccountViewCellViewModel>(_selected).AccountView);
             Assert.Same(account, Assert.IsType<AccountViewCellViewModel>(_longPressed).AccountView);

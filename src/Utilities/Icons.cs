@@ -9,5 +9,8 @@ namespace Bit.App.Utilities
         public const string Lock = "\ue90d";
         public const string Unlock = "\ue91f";
         public const string ExternalLink = "\ue908";
+        public const string Link = "\ue90f";
+        public const string Eye = "\ue913";
+        public const string EyeSlash = "\ue914";
     }
 }
