@@ -41,7 +41,6 @@ namespace Phone
         public void Start(Application app)
         {
             _app = app;
-            Application.Current = app;
             app.SendStart();
             app.MainPage.SendAppearing();
             if (app.MainPage is NavigationPage navigation)
@@ -91,9 +90,10 @@ namespace Phone
             {
                 input.Text = string.Join(" ", words.Skip(2));
             }
-            else if (command == "pick" && words.Length > 2 && Find(words[1]) is Picker picker)
+            else if (command == "pick" && words.Length > 2 && int.TryParse(words[2], out var index)
+                && Find(words[1]) is Picker picker)
             {
-                picker.SelectedIndex = int.Parse(words[2]);
+                picker.SelectedIndex = index;
             }
             else
             {
