@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using Bit.App.Pages;
 using Bit.App.Utilities;
@@ -49,7 +50,7 @@ namespace Bit.App.Controls
         /// </summary>
         private static string Initials(string text)
         {
-            var words = text.Split(new[] { ' ' }, System.StringSplitOptions.RemoveEmptyEntries);
+            var words = text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             var initials = words.Length > 1 ? string.Concat(words.Take(2).Select(w => w[0])) : new string(words[0].Take(2).ToArray());
             return initials.ToUpperInvariant();
         }
