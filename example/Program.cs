@@ -41,10 +41,11 @@ namespace Example
             foreach (var isEditing in new[] { false, true })
             {
                 var text = new FieldView { Name = "Recovery email", Value = "alice.backup@example.com" };
+                // The edited PIN belongs to an item whose hidden values this user may not view.
                 var hidden = new FieldView { Name = "PIN", Value = "4821" };
                 var linked = new FieldView { Name = "Account id", LinkedId = LinkedIdType.LoginUsername };
                 fields.Children.Add(new TextCustomFieldItemLayout { BindingContext = new TextCustomFieldItemViewModel(text, isEditing, optionsCommand) });
-                fields.Children.Add(new HiddenCustomFieldItemLayout { BindingContext = new HiddenCustomFieldItemViewModel(hidden, isEditing, optionsCommand, true) });
+                fields.Children.Add(new HiddenCustomFieldItemLayout { BindingContext = new HiddenCustomFieldItemViewModel(hidden, isEditing, optionsCommand, !isEditing) });
                 fields.Children.Add(new LinkedCustomFieldItemLayout { BindingContext = new LinkedCustomFieldItemViewModel(linked, isEditing, optionsCommand, CipherType.Login) });
             }
             phone.Start(new Application { MainPage = page });

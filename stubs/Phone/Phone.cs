@@ -1,6 +1,6 @@
 // Stand-in for the phone that loads the app: starts it headless, prints the current page as
 // text and acts on typed lines (tap, hold, type, pick, back) as a finger would, the toolkit's
-// TouchEffect commands included.
+// TouchEffect commands included. A disabled view, as on a phone, takes no finger.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -88,12 +88,18 @@ namespace Phone
             }
             else if (command == "type" && words.Length > 1 && Find(words[1]) is InputView input)
             {
-                input.Text = string.Join(" ", words.Skip(2));
+                if (Enabled(input))
+                {
+                    input.Text = string.Join(" ", words.Skip(2));
+                }
             }
             else if (command == "pick" && words.Length > 2 && int.TryParse(words[2], out var index)
                 && Find(words[1]) is Picker picker)
             {
-                picker.SelectedIndex = index;
+                if (Enabled(picker))
+                {
+                    picker.SelectedIndex = index;
+                }
             }
             else
             {
@@ -130,6 +136,10 @@ namespace Phone
                 _out.WriteLine("nothing there");
                 return;
             }
+            if (!Enabled(element))
+            {
+                return;
+            }
             if (!longPress && element is Button button)
             {
                 button.SendClicked();
@@ -157,6 +167,23 @@ namespace Phone
                 }
             }
             _out.WriteLine("nothing happens");
+        }
+
+        /// <summary>
+        /// Whether a finger can reach the element: it and all that hold it are enabled. Prints
+        /// "nothing happens" when it can't.
+        /// </summary>
+        private bool Enabled(Element element)
+        {
+            for (var e = element; e != null; e = e.Parent)
+            {
+                if (e is VisualElement visual && !visual.IsEnabled)
+                {
+                    _out.WriteLine("nothing happens");
+                    return false;
+                }
+            }
+            return true;
         }
 
         private Element Find(string target)
