@@ -13,8 +13,6 @@ namespace Phone
             _out = output;
         }
 
-        public string ClipboardText { get; private set; }
-
         public void ShowToast(string type, string title, string text)
         {
             _out.WriteLine($"toast: {text}");
@@ -22,7 +20,6 @@ namespace Phone
 
         public void CopyToClipboard(string text)
         {
-            ClipboardText = text;
             _out.WriteLine($"clipboard: {text}");
         }
     }
